@@ -10,6 +10,8 @@ namespace Lorvirex.Max_Payne_Items
 
     public partial class Max_Payne_ItemsPlugin : BaseUnityPlugin
     {
+        public static string BasePath;
+        public new static BepInEx.Logging.ManualLogSource Logger;
 
         static Max_Payne_ItemsPlugin()
         {
